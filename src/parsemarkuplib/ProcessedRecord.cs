@@ -1,0 +1,6 @@
+using System;
+
+namespace meparsemarkup
+{
+	public delegate void ProcessedRecord (object sender, System.EventArgs e);
+}
