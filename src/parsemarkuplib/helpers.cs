@@ -6,6 +6,10 @@ namespace meparsemarkup
 {
 	public static class helpers
 	{
+		static helpers ()
+		{
+			Encoding.RegisterProvider (CodePagesEncodingProvider.Instance);
+		}
 		public static bool IsNumeric(String s)
 		{
 			if (s.Length==0)
