@@ -36,7 +36,7 @@ namespace meparsemarkup
 		public static bool IsMARC (string sSource)
 		{
 			char[] ba = new char[1024];
-    		FileStream fileStream = new FileStream (sSource, FileMode.Open);
+    		FileStream fileStream = new FileStream (sSource, FileMode.Open, FileAccess.Read);
 			var readStream = new StreamReader (fileStream,Encoding.GetEncoding(1252));
 			readStream.Read (ba,0,1024);
 			readStream.Close ();
